@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace Aldavo.Environment.Data.Yard3.Entities;
+
+/// <summary>
+/// Join row linking an order to a waste type; OrderId and WasteTypeId together identify the row, so
+/// a waste type is listed once per order.
+/// </summary>
+[Table("WasteTypeOrder")]
+public class WasteTypeOrder
+{
+    [Key]
+    [Column("OrderID")]
+    public int OrderId { get; set; }
+
+    [Key]
+    [Column("WasteTypeID")]
+    public int WasteTypeId { get; set; }
+
+
+    [ForeignKey("OrderId")]
+    [InverseProperty("WasteTypeOrders")]
+    public virtual Order? Order { get; set; } = null!;
+
+    [ForeignKey("WasteTypeId")]
+    [InverseProperty("WasteTypeOrders")]
+    public virtual WasteType? WasteType { get; set; } = null!;
+}

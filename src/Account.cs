@@ -91,13 +91,14 @@ namespace Aldavo.Environment.Data.Yard3.Entities
         public virtual ICollection<Yard> Yards { get; set; }
 
         /// <summary>
-        /// Returns Role cast to AccountRole, with Guest as the fallback in the catch.
+        /// Returns Role cast to AccountRole, with Guest as the fallback for a value that AccountRole
+        /// does not define.
         /// </summary>
         public AccountRole GetRole()
         {
             try
             {
-                return (AccountRole) Role;
+                return Enum.IsDefined((AccountRole) Role) ? (AccountRole) Role : AccountRole.Guest;
             }
             catch
             {

@@ -95,16 +95,7 @@ namespace Aldavo.Environment.Data.Yard3.Entities
         /// does not define.
         /// </summary>
         public AccountRole GetRole()
-        {
-            try
-            {
-                return Enum.IsDefined((AccountRole) Role) ? (AccountRole) Role : AccountRole.Guest;
-            }
-            catch
-            {
-                return AccountRole.Guest;
-            }
-        }
+            => Enum.IsDefined((AccountRole) Role) ? (AccountRole) Role : AccountRole.Guest;
 
         /// <summary>
         /// True when at least one of this account's orders has an id in ordersId. An empty

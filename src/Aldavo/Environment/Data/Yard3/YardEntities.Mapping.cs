@@ -52,18 +52,38 @@ namespace Aldavo.Environment.Data.Yard3
             modelBuilder.Entity<Estate>(entity =>
             {
                 entity.HasOne(d => d.CodeComuneNavigation).WithMany(p => p.Estates).HasForeignKey(d => d.CodeComune);
+                entity.HasMany(d => d.Documents).WithMany(p => p.Estates)
+                    .UsingEntity<EstateDocument>(
+                        r => r.HasOne(e => e.Document).WithMany(),
+                        l => l.HasOne(e => e.Estate).WithMany(),
+                        j => j.HasKey(e => new { e.EstateId, e.DocumentId }));
             });
 
             modelBuilder.Entity<Mission>(entity =>
             {
                 entity.HasOne(d => d.BinsCensusItem).WithMany(p => p.MissionBinsCensusItems).HasForeignKey(d => d.BinsCensusItemId);
                 entity.HasOne(d => d.CensusItem).WithMany(p => p.MissionCensusItems).HasForeignKey(d => d.CensusItemId);
+                entity.HasMany(d => d.Estates).WithMany(p => p.Missions)
+                    .UsingEntity<MissionEstate>(
+                        r => r.HasOne(e => e.Estate).WithMany(),
+                        l => l.HasOne(e => e.Mission).WithMany(),
+                        j => j.HasKey(e => new { e.MissionId, e.EstateId }));
+                entity.HasMany(d => d.Operators).WithMany()
+                    .UsingEntity<MissionOperator>(
+                        r => r.HasOne(e => e.Operator).WithMany(),
+                        l => l.HasOne(e => e.Mission).WithMany(),
+                        j => j.HasKey(e => new { e.MissionId, e.OperatorId }));
             });
 
             modelBuilder.Entity<PlanningItem>(entity =>
             {
                 entity.HasOne(d => d.Trailer).WithMany(p => p.PlanningItemTrailers).HasForeignKey(d => d.TrailerId);
                 entity.HasOne(d => d.Vehicle).WithMany(p => p.PlanningItemVehicles).HasForeignKey(d => d.VehicleId);
+                entity.HasMany(d => d.Users).WithMany(p => p.PlanningItems)
+                    .UsingEntity<PlanningItemUser>(
+                        r => r.HasOne(e => e.User).WithMany(),
+                        l => l.HasOne(e => e.PlanningItem).WithMany(),
+                        j => j.HasKey(e => new { e.PlanningItemId, e.UserId }));
             });
 
             modelBuilder.Entity<RdsReport>(entity =>
@@ -88,6 +108,11 @@ namespace Aldavo.Environment.Data.Yard3
                 entity.HasOne(d => d.User3Type).WithMany(p => p.ServiceUser3Types).HasForeignKey(d => d.User3TypeId);
                 entity.HasOne(d => d.TrailerType).WithMany(p => p.ServiceTrailerTypes).HasForeignKey(d => d.TrailerTypeId);
                 entity.HasOne(d => d.VehicleTypeNavigation).WithMany(p => p.ServiceVehicleTypeNavigations).HasForeignKey(d => d.VehicleTypeId);
+                entity.HasMany(d => d.ComuniCodes).WithMany(p => p.Services)
+                    .UsingEntity<ServiceComuni>(
+                        r => r.HasOne(e => e.ComuniCodeNavigation).WithMany(),
+                        l => l.HasOne(e => e.Service).WithMany(),
+                        j => j.HasKey(e => new { e.ServiceId, e.ComuniCode }));
             });
 
             modelBuilder.Entity<SignalVehicle>(entity =>
@@ -201,13 +226,6 @@ namespace Aldavo.Environment.Data.Yard3
                     l => l.HasOne(e => e.Equipment).WithMany(),
                     j => j.HasKey(e => new { e.EquipmentId, e.OrderId }));
 
-            modelBuilder.Entity<Estate>()
-                .HasMany(d => d.Documents).WithMany(p => p.Estates)
-                .UsingEntity<EstateDocument>(
-                    r => r.HasOne(e => e.Document).WithMany(),
-                    l => l.HasOne(e => e.Estate).WithMany(),
-                    j => j.HasKey(e => new { e.EstateId, e.DocumentId }));
-
             modelBuilder.Entity<FixActivity>()
                 .HasMany(d => d.CheckLists).WithMany(p => p.Activities)
                 .UsingEntity<FixActivityCheckList>(
@@ -229,40 +247,12 @@ namespace Aldavo.Environment.Data.Yard3
                     l => l.HasOne(e => e.FleetActivity).WithMany(),
                     j => j.HasKey(e => new { e.FleetActivityId, e.CompanyId }));
 
-            modelBuilder.Entity<Mission>(entity =>
-            {
-                entity.HasMany(d => d.Estates).WithMany(p => p.Missions)
-                    .UsingEntity<MissionEstate>(
-                        r => r.HasOne(e => e.Estate).WithMany(),
-                        l => l.HasOne(e => e.Mission).WithMany(),
-                        j => j.HasKey(e => new { e.MissionId, e.EstateId }));
-                entity.HasMany(d => d.Operators).WithMany()
-                    .UsingEntity<MissionOperator>(
-                        r => r.HasOne(e => e.Operator).WithMany(),
-                        l => l.HasOne(e => e.Mission).WithMany(),
-                        j => j.HasKey(e => new { e.MissionId, e.OperatorId }));
-            });
-
             modelBuilder.Entity<Order>()
                 .HasMany(d => d.ComuniCodes).WithMany(p => p.Orders)
                 .UsingEntity<OrderComuni>(
                     r => r.HasOne(e => e.ComuniCodeNavigation).WithMany(),
                     l => l.HasOne(e => e.Order).WithMany(),
                     j => j.HasKey(e => new { e.OrderId, e.ComuniCode }));
-
-            modelBuilder.Entity<PlanningItem>()
-                .HasMany(d => d.Users).WithMany(p => p.PlanningItems)
-                .UsingEntity<PlanningItemUser>(
-                    r => r.HasOne(e => e.User).WithMany(),
-                    l => l.HasOne(e => e.PlanningItem).WithMany(),
-                    j => j.HasKey(e => new { e.PlanningItemId, e.UserId }));
-
-            modelBuilder.Entity<Service>()
-                .HasMany(d => d.ComuniCodes).WithMany(p => p.Services)
-                .UsingEntity<ServiceComuni>(
-                    r => r.HasOne(e => e.ComuniCodeNavigation).WithMany(),
-                    l => l.HasOne(e => e.Service).WithMany(),
-                    j => j.HasKey(e => new { e.ServiceId, e.ComuniCode }));
 
             modelBuilder.Entity<User>(entity =>
             {

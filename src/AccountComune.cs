@@ -22,10 +22,8 @@ public class AccountComune
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("AccountComunes")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("ComuneCode")]
-    [InverseProperty("AccountComunes")]
     public virtual Comuni? ComuneCodeNavigation { get; set; } = null!;
 }

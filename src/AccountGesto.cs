@@ -22,10 +22,8 @@ public class AccountGesto
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("AccountGestos")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("GestoId")]
-    [InverseProperty("AccountGestos")]
     public virtual GestoCampaign? Gesto { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class AccountLocation
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("AccountLocations")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("LocationId")]
-    [InverseProperty("AccountLocations")]
     public virtual Location? Location { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class AccountOrder
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("AccountOrders")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    [InverseProperty("AccountOrders")]
     public virtual Order? Order { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class AccountServiceType
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("AccountServiceTypes")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("ServiceTypeId")]
-    [InverseProperty("AccountServiceTypes")]
     public virtual ServiceType? ServiceType { get; set; } = null!;
 }

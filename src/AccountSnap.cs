@@ -20,10 +20,8 @@ public class AccountSnap
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("AccountSnaps")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("CampaignId")]
-    [InverseProperty("AccountSnaps")]
     public virtual SnapCampaign? Campaign { get; set; } = null!;
 }

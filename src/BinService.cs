@@ -19,10 +19,8 @@ public class BinService
 
 
     [ForeignKey("BinId")]
-    [InverseProperty("BinServices")]
     public virtual Bin? Bin { get; set; } = null!;
 
     [ForeignKey("ServiceId")]
-    [InverseProperty("BinServices")]
     public virtual Service? Service { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class CalendarKindOrder
 
 
     [ForeignKey("CalendarKindId")]
-    [InverseProperty("CalendarKindOrders")]
     public virtual CalendarKind? CalendarKind { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    [InverseProperty("CalendarKindOrders")]
     public virtual Order? Order { get; set; } = null!;
 }

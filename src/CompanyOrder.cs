@@ -20,10 +20,8 @@ public class CompanyOrder
 
 
     [ForeignKey("CompanyId")]
-    [InverseProperty("CompanyOrders")]
     public virtual Company? Company { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    [InverseProperty("CompanyOrders")]
     public virtual Order? Order { get; set; } = null!;
 }

@@ -21,10 +21,8 @@ public class EquipmentOrder
 
 
     [ForeignKey("EquipmentId")]
-    [InverseProperty("EquipmentOrders")]
     public virtual Equipment? Equipment { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    [InverseProperty("EquipmentOrders")]
     public virtual Order? Order { get; set; } = null!;
 }

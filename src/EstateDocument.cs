@@ -22,10 +22,8 @@ public class EstateDocument
 
 
     [ForeignKey("DocumentId")]
-    [InverseProperty("EstateDocuments")]
     public virtual Document? Document { get; set; } = null!;
 
     [ForeignKey("EstateId")]
-    [InverseProperty("EstateDocuments")]
     public virtual Estate? Estate { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class FixActivityCheckList
 
 
     [ForeignKey("ActivityId")]
-    [InverseProperty("FixActivityCheckLists")]
     public virtual FixActivity? Activity { get; set; } = null!;
 
     [ForeignKey("CheckListId")]
-    [InverseProperty("FixActivityCheckLists")]
     public virtual FixCheckList? CheckList { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class FleetActivitiesListActivity
 
 
     [ForeignKey("ActivitiesListId")]
-    [InverseProperty("FleetActivitiesListActivities")]
     public virtual FleetActivitiesList? ActivitiesList { get; set; } = null!;
 
     [ForeignKey("ActivityId")]
-    [InverseProperty("FleetActivitiesListActivities")]
     public virtual FleetActivity? Activity { get; set; } = null!;
 }

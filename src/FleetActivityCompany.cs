@@ -20,10 +20,8 @@ public class FleetActivityCompany
 
 
     [ForeignKey("CompanyId")]
-    [InverseProperty("FleetActivityCompanies")]
     public virtual Company? Company { get; set; } = null!;
 
     [ForeignKey("FleetActivityId")]
-    [InverseProperty("FleetActivityCompanies")]
     public virtual FleetActivity? FleetActivity { get; set; } = null!;
 }

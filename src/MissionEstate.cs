@@ -24,10 +24,8 @@ public class MissionEstate
 
 
     [ForeignKey("EstateId")]
-    [InverseProperty("MissionEstates")]
     public virtual Estate? Estate { get; set; } = null!;
 
     [ForeignKey("MissionId")]
-    [InverseProperty("MissionEstates")]
     public virtual Mission? Mission { get; set; } = null!;
 }

@@ -19,10 +19,8 @@ public class MissionOperator
 
 
     [ForeignKey("MissionId")]
-    [InverseProperty("MissionOperators")]
     public virtual Mission? Mission { get; set; } = null!;
 
     [ForeignKey("OperatorId")]
-    [InverseProperty("MissionOperators")]
     public virtual Operator? Operator { get; set; } = null!;
 }

@@ -20,10 +20,8 @@ public class OrderComuni
 
 
     [ForeignKey("ComuniCode")]
-    [InverseProperty("OrderComunis")]
     public virtual Comuni? ComuniCodeNavigation { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    [InverseProperty("OrderComunis")]
     public virtual Order? Order { get; set; } = null!;
 }

@@ -23,10 +23,8 @@ public class PlanningItemUser
 
 
     [ForeignKey("PlanningItemId")]
-    [InverseProperty("PlanningItemUsers")]
     public virtual PlanningItem? PlanningItem { get; set; } = null!;
 
     [ForeignKey("UserId")]
-    [InverseProperty("PlanningItemUsers")]
     public virtual User? User { get; set; } = null!;
 }

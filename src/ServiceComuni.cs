@@ -22,10 +22,8 @@ public class ServiceComuni
 
 
     [ForeignKey("ComuniCode")]
-    [InverseProperty("ServiceComunis")]
     public virtual Comuni? ComuniCodeNavigation { get; set; } = null!;
 
     [ForeignKey("ServiceId")]
-    [InverseProperty("ServiceComunis")]
     public virtual Service? Service { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class UserJob
 
 
     [ForeignKey("JobId")]
-    [InverseProperty("UserJobs")]
     public virtual Job? Job { get; set; } = null!;
 
     [ForeignKey("UserId")]
-    [InverseProperty("UserJobs")]
     public virtual User? User { get; set; } = null!;
 }

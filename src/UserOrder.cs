@@ -20,10 +20,8 @@ public class UserOrder
 
 
     [ForeignKey("OrderId")]
-    [InverseProperty("UserOrders")]
     public virtual Order? Order { get; set; } = null!;
 
     [ForeignKey("UserId")]
-    [InverseProperty("UserOrders")]
     public virtual User? User { get; set; } = null!;
 }

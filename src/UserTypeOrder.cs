@@ -22,10 +22,8 @@ public class UserTypeOrder
 
 
     [ForeignKey("OrderId")]
-    [InverseProperty("UserTypeOrders")]
     public virtual Order? Order { get; set; } = null!;
 
     [ForeignKey("UserTypeId")]
-    [InverseProperty("UserTypeOrders")]
     public virtual UserType? UserType { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class VehicleDocument
 
 
     [ForeignKey("DocumentId")]
-    [InverseProperty("VehicleDocuments")]
     public virtual Document? Document { get; set; } = null!;
 
     [ForeignKey("VehicleId")]
-    [InverseProperty("VehicleDocuments")]
     public virtual Vehicle? Vehicle { get; set; } = null!;
 }

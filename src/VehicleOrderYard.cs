@@ -24,6 +24,5 @@ public class VehicleOrderYard
     public virtual VehicleOrder VehicleOrder { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    [InverseProperty("VehicleOrderYards")]
     public virtual Yard Yard { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class VehicleTypeOrder
 
 
     [ForeignKey("OrderId")]
-    [InverseProperty("VehicleTypeOrders")]
     public virtual Order? Order { get; set; } = null!;
 
     [ForeignKey("VehicleTypeId")]
-    [InverseProperty("VehicleTypeOrders")]
     public virtual VehicleType? VehicleType { get; set; } = null!;
 }

@@ -22,10 +22,8 @@ public class WasteTypeOrder
 
 
     [ForeignKey("OrderId")]
-    [InverseProperty("WasteTypeOrders")]
     public virtual Order? Order { get; set; } = null!;
 
     [ForeignKey("WasteTypeId")]
-    [InverseProperty("WasteTypeOrders")]
     public virtual WasteType? WasteType { get; set; } = null!;
 }

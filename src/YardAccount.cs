@@ -20,10 +20,8 @@ public class YardAccount
 
 
     [ForeignKey("AccountId")]
-    [InverseProperty("YardAccounts")]
     public virtual Account? Account { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    [InverseProperty("YardAccounts")]
     public virtual Yard? Yard { get; set; } = null!;
 }

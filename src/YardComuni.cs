@@ -20,10 +20,8 @@ public class YardComuni
 
 
     [ForeignKey("ComuniCode")]
-    [InverseProperty("YardComunis")]
     public virtual Comuni? ComuniCodeNavigation { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    [InverseProperty("YardComunis")]
     public virtual Yard? Yard { get; set; } = null!;
 }

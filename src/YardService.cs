@@ -22,10 +22,8 @@ public class YardService
 
 
     [ForeignKey("ServiceId")]
-    [InverseProperty("YardServices")]
     public virtual Service? Service { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    [InverseProperty("YardServices")]
     public virtual Yard? Yard { get; set; } = null!;
 }

@@ -20,10 +20,8 @@ public class YardUser
 
 
     [ForeignKey("UserId")]
-    [InverseProperty("YardUsers")]
     public virtual User? User { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    [InverseProperty("YardUsers")]
     public virtual Yard? Yard { get; set; } = null!;
 }

@@ -20,10 +20,8 @@ public class YardVehicle
 
 
     [ForeignKey("VehicleId")]
-    [InverseProperty("YardVehicles")]
     public virtual Vehicle? Vehicle { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    [InverseProperty("YardVehicles")]
     public virtual Yard? Yard { get; set; } = null!;
 }

@@ -1,5 +1,4 @@
 using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Metadata.Conventions;
 using Aldavo.Environment.Data.Yard3.Entities;
 
 #nullable disable
@@ -8,12 +7,6 @@ namespace Aldavo.Environment.Data.Yard3
 {
     public partial class YardEntities
     {
-        protected override void ConfigureConventions(ModelConfigurationBuilder configurationBuilder)
-        {
-            // The join classes' [InverseProperty] names collections that these entities do not have.
-            configurationBuilder.Conventions.Remove(typeof(InversePropertyAttributeConvention));
-        }
-
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
             modelBuilder.Entity<Activity>(entity =>

@@ -278,8 +278,8 @@ namespace Aldavo.Environment.Data.Yard3
             modelBuilder.Entity<VehicleOrder>()
                 .HasMany(d => d.Yards).WithMany(p => p.VehicleOrders)
                 .UsingEntity<VehicleOrderYard>(
-                    r => r.HasOne(e => e.Yard).WithMany().HasForeignKey(e => e.YardId),
-                    l => l.HasOne(e => e.VehicleOrder).WithMany().HasForeignKey(e => e.VehicleOrderId),
+                    r => r.HasOne(e => e.Yard).WithMany(),
+                    l => l.HasOne(e => e.VehicleOrder).WithMany(),
                     j => j.HasKey(e => new { e.VehicleOrderId, e.YardId }));
 
             modelBuilder.Entity<VehicleType>()

@@ -76,9 +76,7 @@ namespace Aldavo.Environment.Data.Yard3.Entities
         public DateTime? MatriculationDate { get; set; }
         public string MountingBrand { get; set; }
         public string MountingType { get; set; }
-        public double
-            BoxVolume
-        { get; set; }
+        public double BoxVolume { get; set; }
 
         /// <summary>
         /// Capacity, Mtt and BoxVolume are required, so they default to zero when not set.

@@ -22,8 +22,8 @@ public class AccountComune
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("ComuneCode")]
-    public virtual Comuni? ComuneCodeNavigation { get; set; } = null!;
+    public virtual Comuni ComuneCodeNavigation { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class AccountGesto
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("GestoId")]
-    public virtual GestoCampaign? Gesto { get; set; } = null!;
+    public virtual GestoCampaign Gesto { get; set; } = null!;
 }

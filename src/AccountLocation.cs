@@ -22,8 +22,8 @@ public class AccountLocation
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("LocationId")]
-    public virtual Location? Location { get; set; } = null!;
+    public virtual Location Location { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class AccountOrder
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 }

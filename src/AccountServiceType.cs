@@ -22,8 +22,8 @@ public class AccountServiceType
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("ServiceTypeId")]
-    public virtual ServiceType? ServiceType { get; set; } = null!;
+    public virtual ServiceType ServiceType { get; set; } = null!;
 }

@@ -20,8 +20,8 @@ public class AccountSnap
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("CampaignId")]
-    public virtual SnapCampaign? Campaign { get; set; } = null!;
+    public virtual SnapCampaign Campaign { get; set; } = null!;
 }

@@ -19,8 +19,8 @@ public class BinService
 
 
     [ForeignKey("BinId")]
-    public virtual Bin? Bin { get; set; } = null!;
+    public virtual Bin Bin { get; set; } = null!;
 
     [ForeignKey("ServiceId")]
-    public virtual Service? Service { get; set; } = null!;
+    public virtual Service Service { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class CalendarKindOrder
 
 
     [ForeignKey("CalendarKindId")]
-    public virtual CalendarKind? CalendarKind { get; set; } = null!;
+    public virtual CalendarKind CalendarKind { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 }

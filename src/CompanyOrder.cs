@@ -20,8 +20,8 @@ public class CompanyOrder
 
 
     [ForeignKey("CompanyId")]
-    public virtual Company? Company { get; set; } = null!;
+    public virtual Company Company { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 }

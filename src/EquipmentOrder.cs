@@ -21,8 +21,8 @@ public class EquipmentOrder
 
 
     [ForeignKey("EquipmentId")]
-    public virtual Equipment? Equipment { get; set; } = null!;
+    public virtual Equipment Equipment { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 }

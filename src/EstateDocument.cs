@@ -22,8 +22,8 @@ public class EstateDocument
 
 
     [ForeignKey("DocumentId")]
-    public virtual Document? Document { get; set; } = null!;
+    public virtual Document Document { get; set; } = null!;
 
     [ForeignKey("EstateId")]
-    public virtual Estate? Estate { get; set; } = null!;
+    public virtual Estate Estate { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class FixActivityCheckList
 
 
     [ForeignKey("ActivityId")]
-    public virtual FixActivity? Activity { get; set; } = null!;
+    public virtual FixActivity Activity { get; set; } = null!;
 
     [ForeignKey("CheckListId")]
-    public virtual FixCheckList? CheckList { get; set; } = null!;
+    public virtual FixCheckList CheckList { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class FleetActivitiesListActivity
 
 
     [ForeignKey("ActivitiesListId")]
-    public virtual FleetActivitiesList? ActivitiesList { get; set; } = null!;
+    public virtual FleetActivitiesList ActivitiesList { get; set; } = null!;
 
     [ForeignKey("ActivityId")]
-    public virtual FleetActivity? Activity { get; set; } = null!;
+    public virtual FleetActivity Activity { get; set; } = null!;
 }

@@ -20,8 +20,8 @@ public class FleetActivityCompany
 
 
     [ForeignKey("CompanyId")]
-    public virtual Company? Company { get; set; } = null!;
+    public virtual Company Company { get; set; } = null!;
 
     [ForeignKey("FleetActivityId")]
-    public virtual FleetActivity? FleetActivity { get; set; } = null!;
+    public virtual FleetActivity FleetActivity { get; set; } = null!;
 }

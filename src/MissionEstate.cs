@@ -24,8 +24,8 @@ public class MissionEstate
 
 
     [ForeignKey("EstateId")]
-    public virtual Estate? Estate { get; set; } = null!;
+    public virtual Estate Estate { get; set; } = null!;
 
     [ForeignKey("MissionId")]
-    public virtual Mission? Mission { get; set; } = null!;
+    public virtual Mission Mission { get; set; } = null!;
 }

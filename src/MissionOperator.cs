@@ -19,8 +19,8 @@ public class MissionOperator
 
 
     [ForeignKey("MissionId")]
-    public virtual Mission? Mission { get; set; } = null!;
+    public virtual Mission Mission { get; set; } = null!;
 
     [ForeignKey("OperatorId")]
-    public virtual Operator? Operator { get; set; } = null!;
+    public virtual Operator Operator { get; set; } = null!;
 }

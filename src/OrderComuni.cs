@@ -16,12 +16,12 @@ public class OrderComuni
 
     [Key]
     [StringLength(50)]
-    public string? ComuniCode { get; set; }
+    public string ComuniCode { get; set; } = null!;
 
 
     [ForeignKey("ComuniCode")]
-    public virtual Comuni? ComuniCodeNavigation { get; set; } = null!;
+    public virtual Comuni ComuniCodeNavigation { get; set; } = null!;
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 }

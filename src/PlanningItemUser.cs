@@ -23,8 +23,8 @@ public class PlanningItemUser
 
 
     [ForeignKey("PlanningItemId")]
-    public virtual PlanningItem? PlanningItem { get; set; } = null!;
+    public virtual PlanningItem PlanningItem { get; set; } = null!;
 
     [ForeignKey("UserId")]
-    public virtual User? User { get; set; } = null!;
+    public virtual User User { get; set; } = null!;
 }

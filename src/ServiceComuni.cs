@@ -22,8 +22,8 @@ public class ServiceComuni
 
 
     [ForeignKey("ComuniCode")]
-    public virtual Comuni? ComuniCodeNavigation { get; set; } = null!;
+    public virtual Comuni ComuniCodeNavigation { get; set; } = null!;
 
     [ForeignKey("ServiceId")]
-    public virtual Service? Service { get; set; } = null!;
+    public virtual Service Service { get; set; } = null!;
 }

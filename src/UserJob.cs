@@ -22,8 +22,8 @@ public class UserJob
 
 
     [ForeignKey("JobId")]
-    public virtual Job? Job { get; set; } = null!;
+    public virtual Job Job { get; set; } = null!;
 
     [ForeignKey("UserId")]
-    public virtual User? User { get; set; } = null!;
+    public virtual User User { get; set; } = null!;
 }

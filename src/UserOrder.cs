@@ -20,8 +20,8 @@ public class UserOrder
 
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 
     [ForeignKey("UserId")]
-    public virtual User? User { get; set; } = null!;
+    public virtual User User { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class UserTypeOrder
 
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 
     [ForeignKey("UserTypeId")]
-    public virtual UserType? UserType { get; set; } = null!;
+    public virtual UserType UserType { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class VehicleDocument
 
 
     [ForeignKey("DocumentId")]
-    public virtual Document? Document { get; set; } = null!;
+    public virtual Document Document { get; set; } = null!;
 
     [ForeignKey("VehicleId")]
-    public virtual Vehicle? Vehicle { get; set; } = null!;
+    public virtual Vehicle Vehicle { get; set; } = null!;
 }

@@ -22,8 +22,8 @@ public class VehicleTypeOrder
 
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 
     [ForeignKey("VehicleTypeId")]
-    public virtual VehicleType? VehicleType { get; set; } = null!;
+    public virtual VehicleType VehicleType { get; set; } = null!;
 }

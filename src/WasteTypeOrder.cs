@@ -22,8 +22,8 @@ public class WasteTypeOrder
 
 
     [ForeignKey("OrderId")]
-    public virtual Order? Order { get; set; } = null!;
+    public virtual Order Order { get; set; } = null!;
 
     [ForeignKey("WasteTypeId")]
-    public virtual WasteType? WasteType { get; set; } = null!;
+    public virtual WasteType WasteType { get; set; } = null!;
 }

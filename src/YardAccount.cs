@@ -20,8 +20,8 @@ public class YardAccount
 
 
     [ForeignKey("AccountId")]
-    public virtual Account? Account { get; set; } = null!;
+    public virtual Account Account { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    public virtual Yard? Yard { get; set; } = null!;
+    public virtual Yard Yard { get; set; } = null!;
 }

@@ -16,12 +16,12 @@ public class YardComuni
 
     [Key]
     [StringLength(50)]
-    public string? ComuniCode { get; set; }
+    public string ComuniCode { get; set; } = null!;
 
 
     [ForeignKey("ComuniCode")]
-    public virtual Comuni? ComuniCodeNavigation { get; set; } = null!;
+    public virtual Comuni ComuniCodeNavigation { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    public virtual Yard? Yard { get; set; } = null!;
+    public virtual Yard Yard { get; set; } = null!;
 }

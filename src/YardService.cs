@@ -22,8 +22,8 @@ public class YardService
 
 
     [ForeignKey("ServiceId")]
-    public virtual Service? Service { get; set; } = null!;
+    public virtual Service Service { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    public virtual Yard? Yard { get; set; } = null!;
+    public virtual Yard Yard { get; set; } = null!;
 }

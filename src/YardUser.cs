@@ -20,8 +20,8 @@ public class YardUser
 
 
     [ForeignKey("UserId")]
-    public virtual User? User { get; set; } = null!;
+    public virtual User User { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    public virtual Yard? Yard { get; set; } = null!;
+    public virtual Yard Yard { get; set; } = null!;
 }

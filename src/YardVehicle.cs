@@ -20,8 +20,8 @@ public class YardVehicle
 
 
     [ForeignKey("VehicleId")]
-    public virtual Vehicle? Vehicle { get; set; } = null!;
+    public virtual Vehicle Vehicle { get; set; } = null!;
 
     [ForeignKey("YardId")]
-    public virtual Yard? Yard { get; set; } = null!;
+    public virtual Yard Yard { get; set; } = null!;
 }

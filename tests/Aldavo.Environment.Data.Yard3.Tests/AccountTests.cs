@@ -9,7 +9,7 @@ public class AccountTests
     [Fact]
     public void GetRole_GivesTheStoredRole_AndGuestForAValueAccountRoleDoesNotDefine()
     {
-        Assert.Equal(AccountRole.Editor, new Account { Role = 7 }.GetRole());
+        Assert.Equal(AccountRole.Editor, new Account { Role = (int) AccountRole.Editor }.GetRole());
         Assert.Equal(AccountRole.Guest, new Account { Role = 99 }.GetRole());
     }
 

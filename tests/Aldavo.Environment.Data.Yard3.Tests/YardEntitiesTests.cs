@@ -139,9 +139,8 @@ public class YardEntitiesTests
     {
         using (var db = FreshDatabase())
         {
-            var (code, serial) = ("S1", "BIN-7");
             db.Database.ExecuteSql(
-                $"INSERT INTO \"VwServiceBins\" (\"Id\", \"ServiceCode\", \"SerialNumber\", \"BinTypeId\", \"OrderId\") VALUES ({7}, {code}, {serial}, {2}, {1})");
+                $"INSERT INTO \"VwServiceBins\" (\"Id\", \"ServiceCode\", \"SerialNumber\", \"BinTypeId\", \"OrderId\") VALUES ({7}, {"S1"}, {"BIN-7"}, {2}, {1})");
         }
 
         using (var db = NewContext())
